@@ -1,3 +1,4 @@
+using Marvel.Api;
 using Marvel.Api.Results;
 using PelneLio.Models;
 

@@ -1,9 +1,10 @@
-// Stand-in for the Marvel.Api client, which no registry serves: pages and finds its own characters.
+// Stand-in for the Marvel.Api client, which no registry serves.
 using System.Linq;
+using Marvel.Api.Results;
 
 namespace Marvel.Api.Results
 {
-    /// <summary>A page of characters, and their total.</summary>
+    /// <summary>A page of characters and the total.</summary>
     public class CharacterResult
     {
         public int Total;
@@ -17,11 +18,14 @@ namespace Marvel.Api.Results
         public string Name;
         public string[] Comics;
     }
+}
 
+namespace Marvel.Api
+{
     /// <summary>Finds its characters, "name|comic;comic" a line, ids from 1.</summary>
     public class MarvelRestClient
     {
-        private static readonly Character[] All = @"Hulk|Hulk;Avengers
+        private static readonly Character[] All = @"Hulk|Hulk
 Thor|Thor;Avengers
 Storm|X-Men
 Rogue|X-Men
