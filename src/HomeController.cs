@@ -21,7 +21,7 @@ namespace ZalvoVel.Controllers
         /// <summary>
         /// Chama as Rotas no Marvel.Api.Results
         /// </summary>
-        private static CharacterResult _records;
+        private CharacterResult _records;
         
         /// <summary>
         /// Construtor
@@ -44,8 +44,8 @@ namespace ZalvoVel.Controllers
 
             // Chamar o serviço (CharacterViewModel) que retorna a action Index exibindo os dados de Personagens e Paginação e chamando a View
             var serviceAction = new CharacterViewModel { Items = _records, Pager = pager };
-            // Items must be read after PreparePager, because the ref argument lets it assign the
-            // static _records, which is shared across requests.
+            // Items must be read after PreparePager, because the ref argument lets it assign
+            // _records, which belongs to this request's controller.
             return View(serviceAction);
         }
 
