@@ -43,10 +43,9 @@ namespace ZalvoVel.Controllers
             Pager pager = _app.PreparePager(page, ref _records);
 
             // Chamar o serviço (CharacterViewModel) que retorna a action Index exibindo os dados de Personagens e Paginação e chamando a View
-            var serviceAction = new CharacterViewModel { Items = _records, Pager = pager };
             // Items must be read after PreparePager, because the ref argument lets it assign
             // _records, which belongs to this request's controller.
-            return View(serviceAction);
+            return View(new CharacterViewModel { Items = _records, Pager = pager });
         }
 
         /// <summary>
@@ -58,10 +57,9 @@ namespace ZalvoVel.Controllers
         {
             // The id comes from the route or query string; any int is accepted and passed through
             // unchanged.
-            var detailComics = _app.PrepareDetail(id);
             // A partial view is returned, so the detail markup renders without the layout and can
             // be loaded into an existing page.
-            return PartialView(detailComics);
+            return PartialView(_app.PrepareDetail(id));
         }
 
         /// <summary>
